@@ -106,6 +106,225 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                     return this.columnFUNC_DESC;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ASSEMBLY_DESCColumn {
+                get {
+                    return this.columnASSEMBLY_DESC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn WINDOW_SPACEColumn {
+                get {
+                    return this.columnWINDOW_SPACE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ICON_FILEColumn {
+                get {
+                    return this.columnICON_FILE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn SORT_NOColumn {
+                get {
+                    return this.columnSORT_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn URLColumn {
+                get {
+                    return this.columnURL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn STATUSColumn {
+                get {
+                    return this.columnSTATUS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn AUTHOR_IDColumn {
+                get {
+                    return this.columnAUTHOR_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn SAVE_DATEColumn {
+                get {
+                    return this.columnSAVE_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PARA1Column {
+                get {
+                    return this.columnPARA1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ICON_DATAColumn {
+                get {
+                    return this.columnICON_DATA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public void AddSYS_FUNCRow(SYS_FUNCRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public SYS_FUNCRow FindByFUNC_PK(decimal FUNC_PK) {
+                return ((SYS_FUNCRow)(this.Rows.Find(new object[] {
+                            FUNC_PK})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            internal void InitVars() {
+                this.columnFUNC_PK = base.Columns["FUNC_PK"];
+                this.columnMODULE_PK = base.Columns["MODULE_PK"];
+                this.columnFUNC_DESC = base.Columns["FUNC_DESC"];
+                this.columnASSEMBLY_DESC = base.Columns["ASSEMBLY_DESC"];
+                this.columnWINDOW_SPACE = base.Columns["WINDOW_SPACE"];
+                this.columnICON_FILE = base.Columns["ICON_FILE"];
+                this.columnSORT_NO = base.Columns["SORT_NO"];
+                this.columnURL = base.Columns["URL"];
+                this.columnSTATUS = base.Columns["STATUS"];
+                this.columnAUTHOR_ID = base.Columns["AUTHOR_ID"];
+                this.columnSAVE_DATE = base.Columns["SAVE_DATE"];
+                this.columnPARA1 = base.Columns["PARA1"];
+                this.columnICON_DATA = base.Columns["ICON_DATA"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            private void InitClass() {
+                this.columnFUNC_PK = new global::System.Data.DataColumn("FUNC_PK", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFUNC_PK);
+                this.columnMODULE_PK = new global::System.Data.DataColumn("MODULE_PK", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMODULE_PK);
+                this.columnFUNC_DESC = new global::System.Data.DataColumn("FUNC_DESC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFUNC_DESC);
+                this.columnASSEMBLY_DESC = new global::System.Data.DataColumn("ASSEMBLY_DESC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnASSEMBLY_DESC);
+                this.columnWINDOW_SPACE = new global::System.Data.DataColumn("WINDOW_SPACE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWINDOW_SPACE);
+                this.columnICON_FILE = new global::System.Data.DataColumn("ICON_FILE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICON_FILE);
+                this.columnSORT_NO = new global::System.Data.DataColumn("SORT_NO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSORT_NO);
+                this.columnURL = new global::System.Data.DataColumn("URL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnURL);
+                this.columnSTATUS = new global::System.Data.DataColumn("STATUS", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTATUS);
+                this.columnAUTHOR_ID = new global::System.Data.DataColumn("AUTHOR_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAUTHOR_ID);
+                this.columnSAVE_DATE = new global::System.Data.DataColumn("SAVE_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAVE_DATE);
+                this.columnPARA1 = new global::System.Data.DataColumn("PARA1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARA1);
+                this.columnICON_DATA = new global::System.Data.DataColumn("ICON_DATA", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICON_DATA);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnFUNC_PK}, true));
+                this.columnFUNC_PK.AllowDBNull = false;
+                this.columnFUNC_PK.Unique = true;
+                this.columnFUNC_PK.Caption = "功能UID";
+                this.columnMODULE_PK.AllowDBNull = false;
+                this.columnMODULE_PK.Caption = "下面还挂有功能";
+                this.columnFUNC_DESC.AllowDBNull = false;
+                this.columnFUNC_DESC.Caption = "功能名称";
+                this.columnFUNC_DESC.MaxLength = 50;
+                this.columnASSEMBLY_DESC.AllowDBNull = false;
+                this.columnASSEMBLY_DESC.Caption = "所在程序集";
+                this.columnASSEMBLY_DESC.MaxLength = 100;
+                this.columnWINDOW_SPACE.AllowDBNull = false;
+                this.columnWINDOW_SPACE.Caption = "功能窗口类名称";
+                this.columnWINDOW_SPACE.MaxLength = 200;
+                this.columnICON_FILE.MaxLength = 100;
+                this.columnSORT_NO.AllowDBNull = false;
+                this.columnSORT_NO.Caption = "排序号";
+                this.columnURL.MaxLength = 200;
+                this.columnSTATUS.AllowDBNull = false;
+                this.columnAUTHOR_ID.MaxLength = 50;
+                this.columnPARA1.MaxLength = 200;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public SYS_FUNCRow NewSYS_FUNCRow() {
+                return ((SYS_FUNCRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SYS_FUNCRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(SYS_FUNCRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                SystemManagerDataSet ds = new SystemManagerDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SYS_FUNCDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                xs.Add(ds.GetSchemaSerializable());
+                return type;
+            }
         }
 
         #region 自定义函数
@@ -546,6 +765,24 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// 取得指定用户的角色列表，IsIncludeName 为 true 时每项为 "角色ID|角色名称"
+        /// </summary>
+        /// <param name="UserID"></param>
+        /// <param name="IsIncludeName"></param>
+        /// <returns></returns>
+        public string[] GetUserRoleList(string UserID, bool IsIncludeName)
+        {
+            SystemManagerDataSet.SYS_ROLEDataTable dt = m_adpSYS_ROLE.GetDataByUserID(UserID);
+            string[] roles = new string[dt.Rows.Count];
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                SYS_ROLERow row = (SYS_ROLERow)dt.Rows[i];
+                roles[i] = IsIncludeName ? row.ROLE_ID + "|" + row.ROLE_NAME : row.ROLE_ID;
+            }
+            return roles;
         }
 
         /// <summary>

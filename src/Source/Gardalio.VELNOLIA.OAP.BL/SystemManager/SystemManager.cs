@@ -41,6 +41,89 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 		}
 	}
 	#endregion
+	#region FUNCTION_INFO
+	/// <summary>
+	/// 系统功能信息类
+	/// </summary>
+	public class FUNCTION_INFO
+	{
+		private decimal m_nFunctionUID;
+		private string m_strFuncionName="";
+		private string m_strIconName="";
+		private int m_iSortNumber;
+		private string m_strAssemblyName="";
+		private string m_strParameters="";
+		private string m_strWinClassName="";
+		private string m_strKey="";
+		private bool m_bIsInherit;
+		public decimal FunctionUID
+		{
+			get{return m_nFunctionUID;}
+			set{m_nFunctionUID=value;}
+		}
+		public string FuncionName
+		{
+			get{return m_strFuncionName;}
+			set{m_strFuncionName=value;}
+		}
+		public string IconName
+		{
+			get{return m_strIconName;}
+			set{m_strIconName=value;}
+		}
+		public int SortNumber
+		{
+			get{return m_iSortNumber;}
+			set{m_iSortNumber=value;}
+		}
+		public string AssemblyName
+		{
+			get{return m_strAssemblyName;}
+			set{m_strAssemblyName=value;}
+		}
+		public string Parameters
+		{
+			get{return m_strParameters;}
+			set{m_strParameters=value;}
+		}
+		public string WinClassName
+		{
+			get{return m_strWinClassName;}
+			set{m_strWinClassName=value;}
+		}
+		public string Key
+		{
+			get{return m_strKey;}
+			set{m_strKey=value;}
+		}
+		public bool IsInherit
+		{
+			get{return m_bIsInherit;}
+			set{m_bIsInherit=value;}
+		}
+	}
+	#endregion
+	#region FuncCollections
+	/// <summary>
+	/// 功能集合类
+	/// </summary>
+	public class FuncCollections: CollectionBase
+	{
+		public int Add(FUNCTION_INFO item)
+		{
+			return List.Add(item);
+		}
+		public bool Contains(decimal ID)
+		{
+			foreach(FUNCTION_INFO item in List)
+			{
+				if(item.FunctionUID==ID)
+					return true;
+			}
+			return false;
+		}
+	}
+	#endregion
 	#region ModuleCollections
 	/// <summary>
 	/// 模块集合类
