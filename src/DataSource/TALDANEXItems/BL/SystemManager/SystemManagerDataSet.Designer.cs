@@ -178,7 +178,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                     row.RowError = "角色<" + this.m_user.ADMINISTRATOR_ROLE + "/" + this.m_user.DEVELOPER_ROLE + ">是系统设定角色，不能更改ID/或把其它角色设置为该ID。";
                 } else {
                     //不能把其它角色设置为系统设定角色的ID。
-                    if (this.IsFixedAdministratorRole(e.Row[e.Column.ColumnName].ToString())) {
+                    if (this.IsFixedAdministratorRole(e.Row[e.Column.ColumnName].ToString().ToUpper())) {
                         row.RowError = "角色<" + this.m_user.ADMINISTRATOR_ROLE + "/" + this.m_user.DEVELOPER_ROLE + ">是系统设定角色，不能把其它角色设置为该ID。";
                         return;
                     }
