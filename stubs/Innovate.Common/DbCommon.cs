@@ -60,6 +60,7 @@ namespace Innovate.Common
 
         /// <summary>
         /// 在一个事务中保存数据表的新增、修改和删除；有行带错误时不保存。
+        /// 新增与修改按主键顺序，删除按相反顺序，自关联的表先删下级。
         /// </summary>
         public ReturnInfo<bool> SaveTable(DbDataAdapter adapter, DataTable table)
         {
@@ -68,7 +69,8 @@ namespace Innovate.Common
                 return new ReturnInfo<bool>(false, errors, false);
             return Save(adapter.SelectCommand.Connection, delegate
             {
-                adapter.Update(table);
+                adapter.Update(Changed(table));
+                adapter.Update(Deleted(table));
             });
         }
 
@@ -90,11 +92,10 @@ namespace Innovate.Common
             {
                 return Save(connection, delegate
                 {
-                    DataViewRowState changed = DataViewRowState.Added | DataViewRowState.ModifiedCurrent;
-                    DataRow[] detailDeleted = detail.Select(null, null, DataViewRowState.Deleted);
-                    DataRow[] masterChanged = master.Select(null, null, changed);
-                    DataRow[] detailChanged = detail.Select(null, null, changed);
-                    DataRow[] masterDeleted = master.Select(null, null, DataViewRowState.Deleted);
+                    DataRow[] detailDeleted = Deleted(detail);
+                    DataRow[] masterChanged = Changed(master);
+                    DataRow[] detailChanged = Changed(detail);
+                    DataRow[] masterDeleted = Deleted(master);
                     detailAdapter.Update(detailDeleted);
                     masterAdapter.Update(masterChanged);
                     detailAdapter.Update(detailChanged);
@@ -114,6 +115,18 @@ namespace Innovate.Common
                 if (command != null)
                     command.Connection = connection;
             }
+        }
+
+        private static DataRow[] Changed(DataTable table)
+        {
+            return table.Select(null, null, DataViewRowState.Added | DataViewRowState.ModifiedCurrent);
+        }
+
+        private static DataRow[] Deleted(DataTable table)
+        {
+            DataRow[] rows = table.Select(null, null, DataViewRowState.Deleted);
+            Array.Reverse(rows);
+            return rows;
         }
 
         private static string GetRowErrors(DataTable table)
