@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -78,6 +79,7 @@ namespace Gardalio.VELNOLIA.BL.Tests
 
             loaded.FUNC_DESC = "功能J2改";
             Ok(ds2.DeleteSYS_FUNCRow(plain.FUNC_PK));
+            Assert.Equal(copy.FUNC_PK, Ok(ds2.FindSYS_FUNCRowByFUNC_PK(copy.FUNC_PK)).FUNC_PK);
             Ok(ds2.UpdateSYS_FUNC());
             Assert.Equal("功能J2改", Db.Scalar("SELECT FUNC_DESC FROM SYS_FUNC WHERE FUNC_PK = " + copy.FUNC_PK));
             Assert.Equal(0, Count("SYS_FUNC WHERE FUNC_PK = " + plain.FUNC_PK));
@@ -88,10 +90,9 @@ namespace Gardalio.VELNOLIA.BL.Tests
         public void J03_Roles()
         {
             SystemManagerDataSet ds = Open();
-            World w = Build(ds, true);
             SystemManagerDataSet.SYS_ROLERow spare = Ok(ds.AddSYS_ROLERow());
             spare.ROLE_ID = "R" + Tag();
-            Ok(ds.UpdateSYS_ROLE());
+            World w = Build(ds, true);
 
             SystemManagerDataSet ds2 = Open();
             Assert.Equal(w.RolePK, Ok(ds2.FindSYS_ROLERowByROLE_ID(w.RoleID)).ROLE_PK);
@@ -106,8 +107,9 @@ namespace Gardalio.VELNOLIA.BL.Tests
             Assert.NotNull(others.FindByROLE_PK(spare.ROLE_PK));
             Assert.NotNull(others.FindByROLE_PK(-1));
 
-            Ok(ds2.FindSYS_ROLERowByROLE_PK(w.RolePK)).ROLE_NAME = "角色J3";
             Ok(ds2.DeleteSYS_ROLERow(spare.ROLE_PK));
+            Ok(ds2.FindSYS_ROLERowByROLE_PK(w.RolePK)).ROLE_NAME = "角色J3";
+            Assert.Equal(w.RolePK, Ok(ds2.FindSYS_ROLERowByROLE_ID(w.RoleID)).ROLE_PK);
             Ok(ds2.UpdateSYS_ROLE());
             Assert.Equal("角色J3", Db.Scalar("SELECT ROLE_NAME FROM SYS_ROLE WHERE ROLE_PK = " + w.RolePK));
             Assert.Equal(0, Count("SYS_ROLE WHERE ROLE_PK = " + spare.ROLE_PK));
@@ -151,6 +153,7 @@ namespace Gardalio.VELNOLIA.BL.Tests
         public void J05_OrganizationsAndAreas()
         {
             SystemManagerDataSet ds = Open();
+            SystemManagerDataSet.OrganiseRow spareArea = Ok(ds.AddOrganiseRow());
             SystemManagerDataSet.OrganiseRow area = Ok(ds.AddOrganiseRow());
             SystemManagerDataSet.SYS_ORGANIZATIONRow parent = Ok(ds.AddSYS_ORGANIZATIONRow(null, "总公司J5"));
             SystemManagerDataSet.SYS_ORGANIZATIONRow child = Ok(ds.AddSYS_ORGANIZATIONRow(parent.ORG_PK));
@@ -170,6 +173,7 @@ namespace Gardalio.VELNOLIA.BL.Tests
             Assert.Equal(parent.ORG_PK, loaded.SYS_ORGANIZATIONRowParent.ORG_PK);
             Assert.Equal("'" + user.USER_LOGIN_ID + "'", ds2.GetUserIDListStringByOrgPK(child.ORG_PK));
             Assert.Equal("", ds2.GetUserIDListStringByOrgPK(parent.ORG_PK));
+            Ok(ds2.DeleteOrganiseRow(spareArea.CODE));
             Assert.Equal(area.CODE, Ok(ds2.FindOrganiseRowByCODE(area.CODE)).CODE);
             Assert.NotNull(Ok(ds2.GetData_FromOrganise()).FindByCODE(area.CODE));
 
@@ -211,6 +215,20 @@ namespace Gardalio.VELNOLIA.BL.Tests
             Ok(ds.Logout());
             Assert.Equal(3, Count(log));
             Assert.Equal(0, Count(log + " AND EXIT_TIME IS NULL"));
+
+            //没有部门的用户、没有区域的部门也能登录
+            SystemManagerDataSet.SYS_USERRow loose = Ok(ds.AddSYS_USERRow((decimal?)null));
+            loose.USER_LOGIN_ID = "N" + Tag();
+            SystemManagerDataSet.SYS_ORGANIZATIONRow bare = Ok(ds.AddSYS_ORGANIZATIONRow(null, "无区域部门"));
+            SystemManagerDataSet.SYS_USERRow inBare = Ok(ds.AddSYS_USERRow(bare.ORG_PK));
+            inBare.USER_LOGIN_ID = "B" + Tag();
+            Ok(ds.UpdateSYS_ORGANIZATION_R_SYS_USER());
+            Ok(ds.Login(loose.USER_LOGIN_ID, Encryption.Me.EncryptWithMD5(""), false));
+            Assert.Equal("未找到该用户所属部门", LoginUser.Me.UserDepartment);
+            Ok(ds.Login(inBare.USER_LOGIN_ID, Encryption.Me.EncryptWithMD5(""), false));
+            Assert.Equal("无区域部门", LoginUser.Me.UserDepartment);
+            Assert.Equal(-1, LoginUser.Me.UserAreaCode);
+            Ok(ds.Logout());
         }
 
         [Fact]
@@ -406,12 +424,25 @@ namespace Gardalio.VELNOLIA.BL.Tests
             Ok(ds.FillUserLogLessThan(at.AddMinutes(10)));
             Assert.NotNull(ds.SYS_USER_LOG.FindByLOG_PK(pk));
             Ok(ds.FillUserLogOver(at.AddMinutes(-10)));
+            Ok(ds.DeleteSYS_USER_LOGRow(pk));
             Assert.NotNull(Ok(ds.FindSYS_USER_LOGRowByLOG_PK(rowPK)));
             SystemManagerDataSet.SYS_USER_LOGDataTable table = new SystemManagerDataSet.SYS_USER_LOGDataTable();
             Assert.True(Ok(ds.FillBetweenDate_FromSYS_USER_LOG(table, at.AddMinutes(-10), at.AddMinutes(10))) >= 3);
             Assert.NotNull(Ok(ds.GetDataOver_FromSYS_USER_LOG(at.AddMinutes(-10))).FindByLOG_PK(pk));
             Assert.NotNull(Ok(ds.GetDataLessThan_FromSYS_USER_LOG(at.AddMinutes(10))).FindByLOG_PK(pk));
             Assert.NotNull(Ok(ds.GetSYS_USER_LOGData()).FindByLOG_PK(pk));
+
+            //当前文化为佛历（th-TH）时，新的日志不被当作一天前的日志删除
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                Assert.Equal(1, Count("SYS_USER_LOG WHERE LOG_PK = " + Ok(ds.AddSYS_USER_LOGRow(user.UserID, "泰"))));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -419,6 +450,8 @@ namespace Gardalio.VELNOLIA.BL.Tests
         {
             SystemManagerDataSet ds = Open();
             string tag = Tag();
+            SystemManagerDataSet.SYS_CONFIGRow spare = Ok(ds.AddSYS_CONFIGRow());
+            spare.CLASSIC_ID = "S" + tag;
             SystemManagerDataSet.SYS_CONFIGRow classic = Ok(ds.AddSYS_CONFIGRow());
             classic.CLASSIC_ID = "C" + tag;
             SystemManagerDataSet.SYS_CONFIG_DETAILRow first = Ok(ds.AddSYS_CONFIG_DETAILRow(classic.CLASSIC_PK));
@@ -426,12 +459,15 @@ namespace Gardalio.VELNOLIA.BL.Tests
             first.CONFIG_NAME = "甲";
             first.CONFIG_VALUE = "1";
             SystemManagerDataSet.SYS_CONFIG_DETAILRow second = Ok(ds.AddSYS_CONFIG_DETAILRow(classic.CLASSIC_PK));
+            second.CONFIG_ID = "B" + tag;
             second.CONFIG_NAME = "乙";
             second.CONFIG_VALUE = "2";
             Ok(ds.UpdateSYS_CONFIG_R_SYS_CONFIG_DETAIL());
 
             SystemManagerDataSet ds2 = Open();
+            Ok(ds2.DeleteSYS_CONFIGRow(spare.CLASSIC_PK));
             Assert.Equal(classic.CLASSIC_PK, Ok(ds2.FindSYS_CONFIGRowByCLASSIC_ID("C" + tag)).CLASSIC_PK);
+            Assert.Equal("C" + tag, Ok(ds2.FindSYS_CONFIGRowByCLASSIC_PK(classic.CLASSIC_PK)).CLASSIC_ID);
             Assert.Equal("甲", Ok(ds2.FindSYS_CONFIG_DETAILRowByCONFIG_ID("A" + tag)).CONFIG_NAME);
             Assert.Equal(2, Ok(ds2.GetDataByCLASSIC_PK_FromSYS_CONFIG_DETAIL(classic.CLASSIC_PK)).Rows.Count);
             Assert.Equal(2, Ok(ds2.FillByCLASSIC_PK_FromSYS_CONFIG_DETAIL(new SystemManagerDataSet.SYS_CONFIG_DETAILDataTable(), classic.CLASSIC_PK)));
@@ -439,8 +475,11 @@ namespace Gardalio.VELNOLIA.BL.Tests
             Assert.Equal(new[] { "1|甲", "2|乙" }, byPK.Rows.Cast<DataRow>().Select(r => r["CONFIG_VALUE"] + "|" + r["CONFIG_NAME"]).OrderBy(s => s).ToArray());
             Assert.Equal(2, ds2.GetSystemConfigDataListSource("C" + tag).Rows.Count);
 
-            Ok(ds2.DeleteSYS_CONFIG_DETAILRow(second.CONFIG_PK));
+            Ok(ds2.DeleteSYS_CONFIG_DETAILRow(first.CONFIG_PK));
+            Assert.Equal("乙", Ok(ds2.FindSYS_CONFIG_DETAILRowByCONFIG_PK(second.CONFIG_PK)).CONFIG_NAME);
+            Assert.Equal("乙", Ok(ds2.FindSYS_CONFIG_DETAILRowByCONFIG_ID("B" + tag)).CONFIG_NAME);
             Ok(ds2.UpdateSYS_CONFIG_DETAIL());
+            Ok(ds2.UpdateSYS_CONFIG());
             Assert.Equal(1, Count("SYS_CONFIG_DETAIL WHERE CLASSIC_PK = " + classic.CLASSIC_PK));
         }
 

@@ -643,11 +643,11 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 }
 
                 //记录用户的区域和部门信息
-                Innovate.Common.ReturnInfo<SYS_ORGANIZATIONRow> organizationRow = this.FindSYS_ORGANIZATIONRowByORG_PK(user.ORG_PK);
+                Innovate.Common.ReturnInfo<SYS_ORGANIZATIONRow> organizationRow = user.IsORG_PKNull() ? new Innovate.Common.ReturnInfo<SYS_ORGANIZATIONRow>(false, "", null) : this.FindSYS_ORGANIZATIONRowByORG_PK(user.ORG_PK);
 
                 if (organizationRow.IsSuccess)
                 {
-                    m_user.UserAreaCode = (int)organizationRow.ReturnValue.AreaID;
+                    m_user.UserAreaCode = (organizationRow.ReturnValue.IsAreaIDNull() ? -1 : (int)organizationRow.ReturnValue.AreaID);
                     m_user.UserAreaPath = (organizationRow.ReturnValue.IsAreaPathNull() ? "" : organizationRow.ReturnValue.AreaPath);
                     m_user.UserDepartment = organizationRow.ReturnValue.ORG_NAME;
                 }

@@ -328,7 +328,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_FUNCRow> FindSYS_FUNCRowByFUNC_PK(decimal FUNC_PK) {
             try {
                 foreach (SYS_FUNCRow row in this.SYS_FUNC.Rows) {
-                    if (row.FUNC_PK==FUNC_PK) {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.FUNC_PK==FUNC_PK) {
                         return new Innovate.Common.ReturnInfo<SYS_FUNCRow>(true, "查找成功", row);
                     }
                 }
@@ -420,7 +420,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_MODULERow> FindSYS_MODULERowByMODULE_PK(decimal MODULE_PK) {
             try {
                 foreach (SYS_MODULERow row in this.SYS_MODULE.Rows) {
-                    if (row.MODULE_PK==MODULE_PK) {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.MODULE_PK==MODULE_PK) {
                         return new Innovate.Common.ReturnInfo<SYS_MODULERow>(true, "查找成功", row);
                     }
                 }
@@ -507,7 +507,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_ORGANIZATIONRow> FindSYS_ORGANIZATIONRowByORG_PK(decimal ORG_PK) {
             try {
                 foreach (SYS_ORGANIZATIONRow row in this.SYS_ORGANIZATION.Rows) {
-                    if (row.ORG_PK==ORG_PK) {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.ORG_PK==ORG_PK) {
                         return new Innovate.Common.ReturnInfo<SYS_ORGANIZATIONRow>(true, "查找成功", row);
                     }
                 }
@@ -599,7 +599,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_ROLERow> FindSYS_ROLERowByROLE_PK(decimal ROLE_PK) {
             try {
                 foreach (SYS_ROLERow row in this.SYS_ROLE.Rows) {
-                    if (row.ROLE_PK==ROLE_PK) {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.ROLE_PK==ROLE_PK) {
                         return new Innovate.Common.ReturnInfo<SYS_ROLERow>(true, "查找成功", row);
                     }
                 }
@@ -616,7 +616,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_ROLERow> FindSYS_ROLERowByROLE_ID(string ROLE_ID) {
             try {
                 foreach (SYS_ROLERow row in this.SYS_ROLE.Rows) {
-                    if (row.ROLE_ID==ROLE_ID) {
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.ROLE_ID==ROLE_ID) {
                         return new Innovate.Common.ReturnInfo<SYS_ROLERow>(true, "查找成功", row);
                     }
                 }

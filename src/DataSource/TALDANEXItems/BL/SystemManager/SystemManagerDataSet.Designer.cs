@@ -366,7 +366,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 if (!dResult.IsSuccess) {
                     return new ReturnInfo<SYS_USERRow>(dResult.IsSuccess, dResult.ReturnMessage);
                 }
-                ReturnInfo<decimal> bResult = this.m_db.GetNewRowUID(this.SYS_FUNC.TableName);
+                ReturnInfo<decimal> bResult = this.m_db.GetNewRowUID(this.SYS_USER.TableName);
                 if (!bResult.IsSuccess) {
                     return new ReturnInfo<SystemManagerDataSet.SYS_USERRow>(bResult.IsSuccess, bResult.ReturnMessage);
                 }
@@ -414,7 +414,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 #endregion
                 this.SYS_USER_LOG.AddSYS_USER_LOGRow(logRow);
                 #region 删除一天前的日志
-                System.Data.DataRow[] rows = this.SYS_USER_LOG.Select("LOGIN_TIME <= #"+DateTime.Now.AddDays(-1)+"#");
+                System.Data.DataRow[] rows = this.SYS_USER_LOG.Select("LOGIN_TIME <= #"+DateTime.Now.AddDays(-1).ToString(System.Globalization.CultureInfo.InvariantCulture)+"#");
                 foreach (var row in rows) {
                     row.Delete();
                 }

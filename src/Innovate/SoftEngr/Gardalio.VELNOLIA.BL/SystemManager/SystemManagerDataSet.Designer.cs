@@ -145,7 +145,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
             {
                 foreach (SYS_USER_LOGRow row in this.SYS_USER_LOG.Rows)
                 {
-                    if (row.LOG_PK == LOG_PK)
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.LOG_PK == LOG_PK)
                     {
                         return new Innovate.Common.ReturnInfo<SYS_USER_LOGRow>(true, "查找成功", row);
                     }
@@ -408,7 +408,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
             {
                 foreach (SYS_CONFIGRow row in this.SYS_CONFIG.Rows)
                 {
-                    if (row.CLASSIC_PK == CLASSIC_PK)
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.CLASSIC_PK == CLASSIC_PK)
                     {
                         return new Innovate.Common.ReturnInfo<SYS_CONFIGRow>(true, "查找成功", row);
                     }
@@ -431,7 +431,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
             {
                 foreach (SYS_CONFIGRow row in this.SYS_CONFIG.Rows)
                 {
-                    if (row.CLASSIC_ID == CLASSIC_ID)
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.CLASSIC_ID == CLASSIC_ID)
                     {
                         return new Innovate.Common.ReturnInfo<SYS_CONFIGRow>(true, "查找成功", row);
                     }
@@ -563,7 +563,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
             {
                 foreach (SYS_CONFIG_DETAILRow row in this.SYS_CONFIG_DETAIL.Rows)
                 {
-                    if (row.CONFIG_PK == CONFIG_PK)
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.CONFIG_PK == CONFIG_PK)
                     {
                         return new Innovate.Common.ReturnInfo<SYS_CONFIG_DETAILRow>(true, "查找成功", row);
                     }
@@ -586,7 +586,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
             {
                 foreach (SYS_CONFIG_DETAILRow row in this.SYS_CONFIG_DETAIL.Rows)
                 {
-                    if (row.CONFIG_ID == CONFIG_ID)
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.CONFIG_ID == CONFIG_ID)
                     {
                         return new Innovate.Common.ReturnInfo<SYS_CONFIG_DETAILRow>(true, "查找成功", row);
                     }
@@ -751,7 +751,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
             {
                 foreach (OrganiseRow row in this.Organise.Rows)
                 {
-                    if (row.CODE == CODE)
+                    if (row.RowState != System.Data.DataRowState.Deleted && row.CODE == CODE)
                     {
                         return new Innovate.Common.ReturnInfo<OrganiseRow>(true, "查找成功", row);
                     }

@@ -42,7 +42,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_ROLE_POWERRow> FindSYS_ROLE_POWERRowByROLE_POWER_PK(decimal ROLE_POWER_PK) {
             try {
                 foreach (SYS_ROLE_POWERRow row in SYS_ROLE_POWER.Rows) {
-                    if ((row.ROLE_POWER_PK == ROLE_POWER_PK)) {
+                    if ((row.RowState != System.Data.DataRowState.Deleted && row.ROLE_POWER_PK == ROLE_POWER_PK)) {
                         return new Innovate.Common.ReturnInfo<SYS_ROLE_POWERRow>(true, "查找成功", row);
                     }
                 }
@@ -118,7 +118,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_USERRow> FindSYS_USERRowByUSER_PK(decimal USER_PK) {
             try {
                 foreach (SYS_USERRow row in SYS_USER.Rows) {
-                    if ((row.USER_PK == USER_PK)) {
+                    if ((row.RowState != System.Data.DataRowState.Deleted && row.USER_PK == USER_PK)) {
                         return new Innovate.Common.ReturnInfo<SYS_USERRow>(true, "查找成功", row);
                     }
                 }
@@ -132,7 +132,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_USERRow> FindSYS_USERRowByUSER_LOGIN_ID(string USER_LOGIN_ID) {
             try {
                 foreach (SYS_USERRow row in SYS_USER.Rows) {
-                    if ((row.USER_LOGIN_ID == USER_LOGIN_ID)) {
+                    if ((row.RowState != System.Data.DataRowState.Deleted && row.USER_LOGIN_ID == USER_LOGIN_ID)) {
                         return new Innovate.Common.ReturnInfo<SYS_USERRow>(true, "查找成功", row);
                     }
                 }
@@ -241,7 +241,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_USER_POWERRow> FindSYS_USER_POWERRowByUSER_POWER_PK(decimal USER_POWER_PK) {
             try {
                 foreach (SYS_USER_POWERRow row in SYS_USER_POWER.Rows) {
-                    if ((row.USER_POWER_PK == USER_POWER_PK)) {
+                    if ((row.RowState != System.Data.DataRowState.Deleted && row.USER_POWER_PK == USER_POWER_PK)) {
                         return new Innovate.Common.ReturnInfo<SYS_USER_POWERRow>(true, "查找成功", row);
                     }
                 }
@@ -310,7 +310,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_USER_ROLERow> FindSYS_USER_ROLERowByUSER_ROLE_PK(decimal USER_ROLE_PK) {
             try {
                 foreach (SYS_USER_ROLERow row in SYS_USER_ROLE.Rows) {
-                    if ((row.USER_ROLE_PK == USER_ROLE_PK)) {
+                    if ((row.RowState != System.Data.DataRowState.Deleted && row.USER_ROLE_PK == USER_ROLE_PK)) {
                         return new Innovate.Common.ReturnInfo<SYS_USER_ROLERow>(true, "查找成功", row);
                     }
                 }
@@ -435,7 +435,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         public Innovate.Common.ReturnInfo<SYS_ERROR_LOGRow> FindSYS_ERROR_LOGRowByLOG_PK(decimal LOG_PK) {
             try {
                 foreach (SYS_ERROR_LOGRow row in SYS_ERROR_LOG.Rows) {
-                    if ((row.LOG_PK == LOG_PK)) {
+                    if ((row.RowState != System.Data.DataRowState.Deleted && row.LOG_PK == LOG_PK)) {
                         return new Innovate.Common.ReturnInfo<SYS_ERROR_LOGRow>(true, "查找成功", row);
                     }
                 }
