@@ -141,7 +141,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 return;
             }
             //系统内置模块不允许修改。
-            if (row.MODULE_PK == -100 && e.Row[e.Column.ColumnName, DataRowVersion.Original].ToString() != e.Row[e.Column.ColumnName, DataRowVersion.Proposed].ToString()) {
+            if (row.MODULE_PK == SYSTEM_MANAGE_MODULE_PK && e.Row[e.Column.ColumnName, DataRowVersion.Original].ToString() != e.Row[e.Column.ColumnName, DataRowVersion.Proposed].ToString()) {
                 row.RowError = "模块<" + e.Row[this.SYS_MODULE.MODULE_DESCColumn.ColumnName, DataRowVersion.Original] + ">是系统内置模块，不允许修改。";
             }
         }
@@ -151,7 +151,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// </summary>
         private void SYS_MODULE_RowDeleting2(object Sender, global::System.Data.DataRowChangeEventArgs e) {
             SYS_MODULERow pRow = (SYS_MODULERow)e.Row;            
-            if (pRow.MODULE_PK == -100) {
+            if (pRow.MODULE_PK == SYSTEM_MANAGE_MODULE_PK) {
                 throw new System.Exception("模块<" + ((SYS_MODULERow)(e.Row)).MODULE_DESC + ">是系统内置模块，不能删除。");
             }
         }

@@ -510,7 +510,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                             SystemManagerDataSet.SYS_GetUserPowersRow NewPowerRow = adminPower.NewSYS_GetUserPowersRow();
                             NewPowerRow.ASSEMBLY_NAME = powerRow.ASSEMBLY_NAME;
                             NewPowerRow.FUNC_NAME = powerRow.FUNC_NAME;
-                            NewPowerRow.FUNC_PK = new decimal(-1000) - powerRow.FUNC_PK;
+                            NewPowerRow.FUNC_PK = BASE_ROLE_POWER_FUNCTION_PK - powerRow.FUNC_PK;
                             NewPowerRow.ICON_FILE = (powerRow.IsICON_FILENull() ? null : powerRow.ICON_FILE);
                             NewPowerRow.INHERIT = powerRow.INHERIT;
                             NewPowerRow.LOGIN_ID = powerRow.LOGIN_ID;
