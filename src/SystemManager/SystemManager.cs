@@ -161,8 +161,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 				Lock();
 				try
 				{
-					MODULE_INFO temp =(MODULE_INFO)List[index];
-					return temp;
+					return (MODULE_INFO)List[index];
 				}
 				finally
 				{

@@ -11,7 +11,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         ///用于处理 SYS_USER_LOGRowChangeEvent 事件方法。
         ///</summary>
         private void SYS_USER_LOG_RowDeleting(object Sender, global::System.Data.DataRowChangeEventArgs e) {
-            SYS_USER_LOGRow pRow = ((SYS_USER_LOGRow)(e.Row));
         }
         
         /// <summary>
@@ -72,7 +71,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         ///用于处理 SYS_CONFIG_DETAILRowChangeEvent 事件方法。
         ///</summary>
         private void SYS_CONFIG_DETAIL_RowDeleting(object Sender, global::System.Data.DataRowChangeEventArgs e) {
-            SYS_CONFIG_DETAILRow pRow = ((SYS_CONFIG_DETAILRow)(e.Row));
         }
         
         /// <summary>
@@ -100,7 +98,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         ///用于处理 OrganiseRowChangeEvent 事件方法。
         ///</summary>
         private void Organise_RowDeleting(object Sender, global::System.Data.DataRowChangeEventArgs e) {
-            OrganiseRow pRow = ((OrganiseRow)(e.Row));
         }
 
         /// <summary>
@@ -152,7 +149,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         private void SYS_MODULE_RowDeleting2(object Sender, global::System.Data.DataRowChangeEventArgs e) {
             SYS_MODULERow pRow = (SYS_MODULERow)e.Row;            
             if (pRow.MODULE_PK == SYSTEM_MANAGE_MODULE_PK) {
-                throw new System.Exception("模块<" + ((SYS_MODULERow)(e.Row)).MODULE_DESC + ">是系统内置模块，不能删除。");
+                throw new System.Exception("模块<" + pRow.MODULE_DESC + ">是系统内置模块，不能删除。");
             }
         }
 
@@ -219,7 +216,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 }
                 //不能把其它用户的登录ID设置为系统内置管理员账户ID
                 if (this.IsFixedAdministrator(e.Row[e.Column.ColumnName].ToString())) {
-                    pRow.RowError = "用户ID<" + ((SYS_USERRow)(e.Row)).USER_LOGIN_ID + ">是系统内置的管理员账户ID，不能把其它用户的登录ID设置为该ID>。";
+                    pRow.RowError = "用户ID<" + pRow.USER_LOGIN_ID + ">是系统内置的管理员账户ID，不能把其它用户的登录ID设置为该ID>。";
                     return;
                 }
             } else {
@@ -241,7 +238,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         private void SYS_USER_RowDeleting2(object Sender, global::System.Data.DataRowChangeEventArgs e) {
             SYS_USERRow pRow = (SYS_USERRow)e.Row;
             if (this.IsFixedAdministrator(pRow.USER_LOGIN_ID)) {
-                throw new System.Exception("用户<" + ((SYS_USERRow)(e.Row)).USER_NAME + ">是系统内置的管理员账户，不能删除。");
+                throw new System.Exception("用户<" + pRow.USER_NAME + ">是系统内置的管理员账户，不能删除。");
             }
         }
         

@@ -276,7 +276,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         }
         
         private void SYS_ROLE_POWER_RowDeleting(object Sender, DataRowChangeEventArgs e) {
-            SystemManagerDataSet.SYS_ROLE_POWERRow dr = ((SystemManagerDataSet.SYS_ROLE_POWERRow)(e.Row));
         }
         
         private void SYS_USER_ColumnChanged(object Sender, DataColumnChangeEventArgs e) {
@@ -378,7 +377,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         }
         
         private void SYS_USER_POWER_RowDeleting(object Sender, DataRowChangeEventArgs e) {
-            SystemManagerDataSet.SYS_USER_POWERRow dr = ((SystemManagerDataSet.SYS_USER_POWERRow)(e.Row));
         }
         
         private void SYS_USER_ROLE_ColumnChanged(object Sender, DataColumnChangeEventArgs e) {
@@ -402,7 +400,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         }
         
         private void SYS_USER_ROLE_RowDeleting(object Sender, DataRowChangeEventArgs e) {
-            SystemManagerDataSet.SYS_USER_ROLERow dr = ((SystemManagerDataSet.SYS_USER_ROLERow)(e.Row));
         }
         
         private void SYS_GetUserPowers_ColumnChanged(object Sender, DataColumnChangeEventArgs e) {
@@ -498,7 +495,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         }
         
         private void SYS_GetUserPowers_RowDeleting(object Sender, DataRowChangeEventArgs e) {
-            SystemManagerDataSet.SYS_GetUserPowersRow dr = ((SystemManagerDataSet.SYS_GetUserPowersRow)(e.Row));
         }
         
         private void SYS_ERROR_LOG_ColumnChanged(object Sender, DataColumnChangeEventArgs e) {
@@ -522,7 +518,6 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         }
         
         private void SYS_ERROR_LOG_RowDeleting(object Sender, DataRowChangeEventArgs e) {
-            SystemManagerDataSet.SYS_ERROR_LOGRow dr = ((SystemManagerDataSet.SYS_ERROR_LOGRow)(e.Row));
         }
         
         private void SYS_USER_LOG_ColumnChanged(object Sender, DataColumnChangeEventArgs e) {

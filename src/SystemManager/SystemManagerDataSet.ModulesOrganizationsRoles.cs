@@ -96,8 +96,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_MODULE]和[SYS_FUNC]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_MODULE_R_SYS_FUNC() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_MODULE();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_MODULE();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -109,8 +108,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_FUNC]和[SYS_ROLE_POWER]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_FUNC_R_SYS_ROLE_POWER() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_FUNC();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_FUNC();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -122,8 +120,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_ROLE]和[SYS_ROLE_POWER]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_ROLE_R_SYS_ROLE_POWER() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_ROLE();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_ROLE();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -135,8 +132,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_ORGANIZATION]和[SYS_USER]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_ORGANIZATION_R_SYS_USER() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_ORGANIZATION();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_ORGANIZATION();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -148,8 +144,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_FUNC]和[SYS_USER_POWER]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_FUNC_R_SYS_USER_POWER() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_FUNC();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_FUNC();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -161,8 +156,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_USER]和[SYS_USER_POWER]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_USER_R_SYS_USER_POWER() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_USER();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_USER();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -174,8 +168,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_ROLE]和[SYS_USER_ROLE]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_ROLE_R_SYS_USER_ROLE() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_ROLE();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_ROLE();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -187,8 +180,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_USER]和[SYS_USER_ROLE]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_USER_R_SYS_USER_ROLE() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_USER();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_USER();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -200,8 +192,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充[SYS_CONFIG]和[SYS_CONFIG_DETAIL]相关表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillSYS_CONFIG_R_SYS_CONFIG_DETAIL() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_CONFIG();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_CONFIG();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
@@ -213,8 +204,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// 填充全部表
         /// </summary>
         public Innovate.Common.ReturnInfo<bool> FillAll() {
-            Innovate.Common.ReturnInfo<bool> returnInfo = new Innovate.Common.ReturnInfo<bool>();
-            returnInfo = FillSYS_FUNC();
+            Innovate.Common.ReturnInfo<bool> returnInfo = FillSYS_FUNC();
             if (!returnInfo.IsSuccess) {
                 return returnInfo;
             }
