@@ -224,7 +224,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 		protected string m_STR_ADMINISTRATOR_ROLE="Administrators";
 		protected string m_STR_DEVELOPER_ROLE="Developers";
 		protected string m_STR_ADMINISTRATOR_USER_ID="Admin";
-		private Int32 m_strUserAreaCode;
+		private Int32 m_iUserAreaCode;
 		private string m_strUserAreaPath="";
 		private string m_strUserDepartment="";
 		protected decimal m_LogPK=-1;
@@ -294,8 +294,8 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 		}
 		public Int32 UserAreaCode
 		{
-			get { return m_strUserAreaCode; }
-			set { m_strUserAreaCode = value; }
+			get { return m_iUserAreaCode; }
+			set { m_iUserAreaCode = value; }
 		}
 		public string UserAreaPath
 		{

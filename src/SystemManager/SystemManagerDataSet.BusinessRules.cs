@@ -119,7 +119,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// <summary>
         /// 业务规则注册
         /// </summary>
-        private void ComplexBussinessRuleRegister() {
+        private void ComplexBusinessRuleRegister() {
             this.SYS_MODULE.ColumnChanged += new DataColumnChangeEventHandler(this.SYS_MODULE_ColumnChanged2);
             this.SYS_MODULE.RowDeleting += new DataRowChangeEventHandler(this.SYS_MODULE_RowDeleting2);
             this.SYS_ROLE.ColumnChanged += new DataColumnChangeEventHandler(this.SYS_ROLE_ColumnChanged2);
@@ -221,11 +221,11 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 }
             } else {
                 if (e.Column.ColumnName == this.SYS_USER.CARD_IDColumn.ColumnName) {
-                    string strTemp = System.Convert.ToString(e.Row[e.Column.ColumnName]);
-                    if (string.IsNullOrEmpty(strTemp)) {
+                    string strCardId = System.Convert.ToString(e.Row[e.Column.ColumnName]);
+                    if (string.IsNullOrEmpty(strCardId)) {
                         return;
                     }
-                    if (strTemp.Length != 15 && strTemp.Length != 18) {
+                    if (strCardId.Length != 15 && strCardId.Length != 18) {
                         pRow.RowError = "身份证号码只能是15位或18位。";
                     }
                 }
@@ -297,17 +297,17 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// </summary>
         public ReturnInfo<SYS_FUNCRow> AddSYS_FUNCRow(decimal FK, string FunctionName, string Assembly, string WindowClass, string IconName, byte[] IconData) {
             try {
-                ReturnInfo<DateTime> dResult = this.m_db.GetCurrentDateTimeOnServer();
-                if (!dResult.IsSuccess) {
-                    return new ReturnInfo<SYS_FUNCRow>(dResult.IsSuccess, dResult.ReturnMessage);
+                ReturnInfo<DateTime> retTime = this.m_db.GetCurrentDateTimeOnServer();
+                if (!retTime.IsSuccess) {
+                    return new ReturnInfo<SYS_FUNCRow>(retTime.IsSuccess, retTime.ReturnMessage);
                 }
-                ReturnInfo<decimal> bResult = this.m_db.GetNewRowUID(this.SYS_FUNC.TableName);
-                if (!bResult.IsSuccess) {
-                    return new ReturnInfo<SystemManagerDataSet.SYS_FUNCRow>(bResult.IsSuccess, bResult.ReturnMessage);
+                ReturnInfo<decimal> retPK = this.m_db.GetNewRowUID(this.SYS_FUNC.TableName);
+                if (!retPK.IsSuccess) {
+                    return new ReturnInfo<SystemManagerDataSet.SYS_FUNCRow>(retPK.IsSuccess, retPK.ReturnMessage);
                 }
 
                 SystemManagerDataSet.SYS_FUNCRow newRow = this.SYS_FUNC.NewSYS_FUNCRow();
-                newRow.FUNC_PK = bResult.ReturnValue;
+                newRow.FUNC_PK = retPK.ReturnValue;
                 newRow.MODULE_PK = FK;
                 newRow.FUNC_DESC = FunctionName;
                 newRow.ASSEMBLY_DESC = Assembly.Substring(Assembly.LastIndexOf("\\") + 1);
@@ -316,7 +316,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 newRow.SORT_NO = (int)DbCommon.GetMaxValue(this.SYS_MODULE.FindByMODULE_PK(FK).GetChildRows(relationFK_FUNC_REFERENCE_MODULE, DataRowVersion.Current), SYS_FUNC.SORT_NOColumn.ColumnName) + 1;
                 newRow.STATUS = true;
                 newRow.AUTHOR_ID = this.m_user.UserIdAndName;
-                newRow.SAVE_DATE = dResult.ReturnValue;
+                newRow.SAVE_DATE = retTime.ReturnValue;
                 newRow.ICON_DATA = IconData;
                 this.SYS_FUNC.AddSYS_FUNCRow(newRow);
                 return new ReturnInfo<SYS_FUNCRow>(newRow);
@@ -336,13 +336,13 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// </summary>
         public ReturnInfo<SYS_ORGANIZATIONRow> AddSYS_ORGANIZATIONRow(Nullable<decimal> ParentID, string DepartmentName) {
             try {
-                ReturnInfo<decimal> bResult = this.m_db.GetNewRowUID(this.SYS_ORGANIZATION.TableName);
-                if (!bResult.IsSuccess) {
-                    return new ReturnInfo<SYS_ORGANIZATIONRow>(bResult.IsSuccess, bResult.ReturnMessage);
+                ReturnInfo<decimal> retPK = this.m_db.GetNewRowUID(this.SYS_ORGANIZATION.TableName);
+                if (!retPK.IsSuccess) {
+                    return new ReturnInfo<SYS_ORGANIZATIONRow>(retPK.IsSuccess, retPK.ReturnMessage);
                 }
 
                 SystemManagerDataSet.SYS_ORGANIZATIONRow newRow = this.SYS_ORGANIZATION.NewSYS_ORGANIZATIONRow();
-                newRow.ORG_PK = bResult.ReturnValue;
+                newRow.ORG_PK = retPK.ReturnValue;
                 if (ParentID.HasValue) {
                     newRow.PARENT_UID = ParentID.Value;
                 }
@@ -359,17 +359,17 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// </summary>
         public ReturnInfo<SYS_USERRow> AddSYS_USERRow(Nullable<decimal> DepartmentID) {
             try {
-                ReturnInfo<DateTime> dResult = this.m_db.GetCurrentDateTimeOnServer();
-                if (!dResult.IsSuccess) {
-                    return new ReturnInfo<SYS_USERRow>(dResult.IsSuccess, dResult.ReturnMessage);
+                ReturnInfo<DateTime> retTime = this.m_db.GetCurrentDateTimeOnServer();
+                if (!retTime.IsSuccess) {
+                    return new ReturnInfo<SYS_USERRow>(retTime.IsSuccess, retTime.ReturnMessage);
                 }
-                ReturnInfo<decimal> bResult = this.m_db.GetNewRowUID(this.SYS_USER.TableName);
-                if (!bResult.IsSuccess) {
-                    return new ReturnInfo<SystemManagerDataSet.SYS_USERRow>(bResult.IsSuccess, bResult.ReturnMessage);
+                ReturnInfo<decimal> retPK = this.m_db.GetNewRowUID(this.SYS_USER.TableName);
+                if (!retPK.IsSuccess) {
+                    return new ReturnInfo<SystemManagerDataSet.SYS_USERRow>(retPK.IsSuccess, retPK.ReturnMessage);
                 }
 
                 SystemManagerDataSet.SYS_USERRow newRow = this.SYS_USER.NewSYS_USERRow();
-                newRow.USER_PK = bResult.ReturnValue;
+                newRow.USER_PK = retPK.ReturnValue;
                 if (DepartmentID.HasValue) {
                         newRow.ORG_PK = DepartmentID.Value;
                     }
@@ -379,7 +379,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                                                         
 		        newRow.STATUS = true;
                 newRow.AUTHOR_ID = this.m_user.UserIdAndName;
-                newRow.SAVE_DATE = dResult.ReturnValue;
+                newRow.SAVE_DATE = retTime.ReturnValue;
 		        this.SYS_USER.AddSYS_USERRow(newRow);
                 return new ReturnInfo<SYS_USERRow>(newRow);
             } catch (Exception ex) {
@@ -392,20 +392,20 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// </summary>
         public ReturnInfo<decimal> AddSYS_USER_LOGRow(string UserID, string UserName) {
             try {
-                ReturnInfo<decimal> Result1 = this.m_db.GetNewRowUID(this.SYS_USER_LOG.TableName);
-                if (!Result1.IsSuccess) {
-                    return new ReturnInfo<decimal>(Result1.IsSuccess, Result1.ReturnMessage, -1);
+                ReturnInfo<decimal> retPK = this.m_db.GetNewRowUID(this.SYS_USER_LOG.TableName);
+                if (!retPK.IsSuccess) {
+                    return new ReturnInfo<decimal>(retPK.IsSuccess, retPK.ReturnMessage, -1);
                 }
-                ReturnInfo<DateTime> Result2 = this.m_db.GetCurrentDateTimeOnServer();
-                if (!Result2.IsSuccess) {
-                    return new ReturnInfo<decimal>(Result2.IsSuccess, Result2.ReturnMessage, -1);
+                ReturnInfo<DateTime> retTime = this.m_db.GetCurrentDateTimeOnServer();
+                if (!retTime.IsSuccess) {
+                    return new ReturnInfo<decimal>(retTime.IsSuccess, retTime.ReturnMessage, -1);
                 }
                 #region
                 SystemManagerDataSet.SYS_USER_LOGRow logRow = this.SYS_USER_LOG.NewSYS_USER_LOGRow();
-                logRow.LOG_PK = Result1.ReturnValue;
+                logRow.LOG_PK = retPK.ReturnValue;
                 logRow.USER_ID = UserID;
                 logRow.USER_NAME = UserName;
-                logRow.LOGIN_TIME = Result2.ReturnValue;
+                logRow.LOGIN_TIME = retTime.ReturnValue;
                 logRow.IP_ADDRESS = NetworkInfo.Me.LocalHost.HostIP;
                 logRow.LOCAL_USER_NAME = NetworkInfo.Me.LocalHost.LoginUser;
                 #endregion
@@ -428,18 +428,18 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// </summary>
         public ReturnInfo<decimal> AddSYS_ERROR_LOGRow(string UserID, string UserName, string ClientIP, string ErrorObject, string ErrorObjectType, string ErrorMessage, string ErrorFunction, string StatckInfo, byte[] Image) {
             try {
-                ReturnInfo<decimal> Result1 = this.m_db.GetNewRowUID(this.SYS_ERROR_LOG.TableName);
-                if (!Result1.IsSuccess) {
-                    return new ReturnInfo<decimal>(Result1.IsSuccess, Result1.ReturnMessage, -1);
+                ReturnInfo<decimal> retPK = this.m_db.GetNewRowUID(this.SYS_ERROR_LOG.TableName);
+                if (!retPK.IsSuccess) {
+                    return new ReturnInfo<decimal>(retPK.IsSuccess, retPK.ReturnMessage, -1);
                 }
-                ReturnInfo<DateTime> Result2 = this.m_db.GetCurrentDateTimeOnServer();
-                if (!Result2.IsSuccess) {
-                    return new ReturnInfo<decimal>(Result2.IsSuccess, Result2.ReturnMessage, -1);
+                ReturnInfo<DateTime> retTime = this.m_db.GetCurrentDateTimeOnServer();
+                if (!retTime.IsSuccess) {
+                    return new ReturnInfo<decimal>(retTime.IsSuccess, retTime.ReturnMessage, -1);
                 }
                 #region
                 SystemManagerDataSet.SYS_ERROR_LOGRow logRow = this.SYS_ERROR_LOG.NewSYS_ERROR_LOGRow();
-                logRow.LOG_PK = Result1.ReturnValue;
-                logRow.ERROR_DATE = Result2.ReturnValue;
+                logRow.LOG_PK = retPK.ReturnValue;
+                logRow.ERROR_DATE = retTime.ReturnValue;
                 logRow.CLIENT_IP = ClientIP;
                 logRow.USER_ID = UserID;
                 logRow.USER_NAME = UserName;

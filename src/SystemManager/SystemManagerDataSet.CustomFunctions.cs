@@ -753,13 +753,13 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// <returns></returns>
         public bool IsAdministrator(string UserID)
         {
-            string[] _li = GetUserRoleList(UserID, false);
-            if (_li == null)
+            string[] roles = GetUserRoleList(UserID, false);
+            if (roles == null)
                 return false;
-            for (int i = 0; i < _li.Length; i++)
+            for (int i = 0; i < roles.Length; i++)
             {
-                if (_li[i].ToUpper() == this.m_user.ADMINISTRATOR_ROLE.ToUpper() ||
-                    _li[i].ToUpper() == this.m_user.DEVELOPER_ROLE.ToUpper())
+                if (roles[i].ToUpper() == this.m_user.ADMINISTRATOR_ROLE.ToUpper() ||
+                    roles[i].ToUpper() == this.m_user.DEVELOPER_ROLE.ToUpper())
                 {
                     return true;
                 }
@@ -798,10 +798,10 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 return false;
         }
 
-        private bool IsFixedAdministratorRole(string str)
+        private bool IsFixedAdministratorRole(string RoleID)
         {
-            if (str == this.m_user.ADMINISTRATOR_ROLE.ToUpper()
-                || str == this.m_user.DEVELOPER_ROLE.ToUpper())
+            if (RoleID == this.m_user.ADMINISTRATOR_ROLE.ToUpper()
+                || RoleID == this.m_user.DEVELOPER_ROLE.ToUpper())
             {
                 return true;
             }
@@ -945,10 +945,10 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
 
             foreach (DataRow row in rows)
             {
-                SYS_USER_ROLERow userRow = (SYS_USER_ROLERow)row;
-                if (userRow.ROLE_PK == RolePK && userRow.USER_PK == UserPK)
+                SYS_USER_ROLERow userRoleRow = (SYS_USER_ROLERow)row;
+                if (userRoleRow.ROLE_PK == RolePK && userRoleRow.USER_PK == UserPK)
                 {
-                    return new Innovate.Common.ReturnInfo<SYS_USER_ROLERow>(true, "存在关联。", userRow);
+                    return new Innovate.Common.ReturnInfo<SYS_USER_ROLERow>(true, "存在关联。", userRoleRow);
                 }
             }
             return new Innovate.Common.ReturnInfo<SYS_USER_ROLERow>(false, "登录ID为<" + UserPK + ">的用户未与指定的角色关联。");
@@ -991,26 +991,26 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         /// <returns></returns>
         public Innovate.Common.ReturnInfo<bool> OffAssociatedRole(decimal UserPK, decimal RolePK)
         {
-            Innovate.Common.ReturnInfo<SYS_USER_ROLERow> isAssoicate = IsUserAssociatedRoleExists(UserPK, RolePK);
-            if (!isAssoicate.IsSuccess)
+            Innovate.Common.ReturnInfo<SYS_USER_ROLERow> association = IsUserAssociatedRoleExists(UserPK, RolePK);
+            if (!association.IsSuccess)
             {
-                return new Innovate.Common.ReturnInfo<bool>(isAssoicate.IsSuccess, isAssoicate.ReturnMessage);
+                return new Innovate.Common.ReturnInfo<bool>(association.IsSuccess, association.ReturnMessage);
             }
-            return m_db.DeleteRow(isAssoicate.ReturnValue);
+            return m_db.DeleteRow(association.ReturnValue);
         }
 
         /// <summary>
         /// 解除用户的所有关联
         /// </summary>
-        /// <param name="UserPK"></param>
+        /// <param name="UserID"></param>
         /// <returns></returns>
-        public Innovate.Common.ReturnInfo<bool> OffAllAssociateRoles(string UserPK)
+        public Innovate.Common.ReturnInfo<bool> OffAllAssociateRoles(string UserID)
         {
             //获取用户信息
-            SYS_USERRow user = this.FindUserByUSER_LOGIN_ID(UserPK);
+            SYS_USERRow user = this.FindUserByUSER_LOGIN_ID(UserID);
             if (user == null)
             {
-                return new Innovate.Common.ReturnInfo<bool>(false, "未找到登录ID为:<" + UserPK + ">的用户信息。");
+                return new Innovate.Common.ReturnInfo<bool>(false, "未找到登录ID为:<" + UserID + ">的用户信息。");
             }
 
             DataRow[] rows = this.SYS_USER_ROLE.Select(SYS_USER_ROLE.USER_PKColumn.ColumnName + " = " + user.USER_PK);

@@ -285,7 +285,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
             this.SYS_CONFIG_DETAIL.RowDeleting += new System.Data.DataRowChangeEventHandler(this.SYS_CONFIG_DETAIL_RowDeleting);
             this.Organise.RowDeleting += new System.Data.DataRowChangeEventHandler(this.Organise_RowDeleting);
             
-            ComplexBussinessRuleRegister();
+            ComplexBusinessRuleRegister();
         }
         
         
