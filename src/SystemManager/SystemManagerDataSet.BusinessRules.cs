@@ -371,16 +371,15 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
                 SystemManagerDataSet.SYS_USERRow newRow = this.SYS_USER.NewSYS_USERRow();
                 newRow.USER_PK = retPK.ReturnValue;
                 if (DepartmentID.HasValue) {
-                        newRow.ORG_PK = DepartmentID.Value;
-                    }
+                    newRow.ORG_PK = DepartmentID.Value;
+                }
                 newRow.USER_LOGIN_ID = "ID...";
                 newRow.USER_NAME = "新用户...";
                 newRow.USER_PWD = Encryption.Me.EncryptWithMD5("");
-                                                        
-		        newRow.STATUS = true;
+                newRow.STATUS = true;
                 newRow.AUTHOR_ID = this.m_user.UserIdAndName;
                 newRow.SAVE_DATE = retTime.ReturnValue;
-		        this.SYS_USER.AddSYS_USERRow(newRow);
+                this.SYS_USER.AddSYS_USERRow(newRow);
                 return new ReturnInfo<SYS_USERRow>(newRow);
             } catch (Exception ex) {
                 return new ReturnInfo<SystemManagerDataSet.SYS_USERRow>(false, ex.Message);

@@ -226,8 +226,8 @@ namespace Gardalio.VELNOLIA.BL.SystemManager {
         [global::System.ComponentModel.Browsable(false)]
         public Innovate.Common.DbCommon DefaultDBO
         {
-	        get { return m_db; }
-	        set { m_db = value; }
+            get { return m_db; }
+            set { m_db = value; }
         }
         
         public void InitializeDataSet(string DbConnectionString)
