@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Xml;
 using Gardalio.VELNOLIA.BL.SystemManager;
 using Innovate.Common;
@@ -276,6 +277,27 @@ namespace Gardalio.VELNOLIA.BL.Tests
             Assert.True(admin[w.ModulePK].Functions.Contains(direct.FUNC_PK));
             ModuleCollections all = Ok(ds.GetUserPowers(w.UserID, true, true));
             Assert.True(all[w.ModulePK].Functions.Contains(-1000 - direct.FUNC_PK));
+            MODULE_INFO extra = new MODULE_INFO();
+            for (int i = 0; i < 1000; i++)
+            {
+                all.Add(new MODULE_INFO());
+            }
+            Task adding = Task.Run(() =>
+            {
+                for (int i = 0; i < 20000; i++)
+                {
+                    all.Add(extra);
+                    all.Remove(extra);
+                }
+            });
+            Task finding = Task.Run(() =>
+            {
+                while (!adding.IsCompleted)
+                {
+                    Assert.Null(all[-1m]);
+                }
+            });
+            Assert.True(Task.WaitAll(new[] { adding, finding }, 10000));
 
             Assert.False(ds.IsAdministrator(w.UserID));
             Assert.True(ds.IsAdministrator(new[] { "developers|开发者" }, true));

@@ -145,13 +145,27 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 		}
 		public int Add(MODULE_INFO item)
 		{
-			return List.Add(item);
+			Lock();
+			try
+			{
+				return List.Add(item);
+			}
+			finally
+			{
+				UnLock();
+			}
 		}
 		public void Remove(MODULE_INFO item)
 		{
 			Lock();
-			List.Remove(item);
-			UnLock();
+			try
+			{
+				List.Remove(item);
+			}
+			finally
+			{
+				UnLock();
+			}
 		}
 
 		public MODULE_INFO this[int index]
@@ -176,15 +190,21 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 			{
 				Lock();
 				MODULE_INFO temp=null;
-				foreach(MODULE_INFO item in List)
+				try
 				{
-					if(item.ModuleUID==id)
+					foreach(MODULE_INFO item in List)
 					{
-						temp=item;
-						break;
+						if(item.ModuleUID==id)
+						{
+							temp=item;
+							break;
+						}
 					}
 				}
-				UnLock();
+				finally
+				{
+					UnLock();
+				}
 				return temp;
 			}
 		}
