@@ -377,22 +377,25 @@ namespace Gardalio.VELNOLIA.BL.Tests
             SystemManagerDataSet ds = Open();
             Ok(ds.LoginNoPower("Admin", Encryption.Me.EncryptWithMD5(DatabaseFixture.AdminPassword), false));
             string message = "错误J11" + Tag();
-            Exception error = null;
-            try
+            foreach (string text in new[] { message, message + "乙" })
             {
-                throw new InvalidOperationException(message);
+                try
+                {
+                    throw new InvalidOperationException(text);
+                }
+                catch (Exception ex)
+                {
+                    LoginUser.Me.RecordErrorLog(ex, "测试");
+                }
             }
-            catch (Exception ex)
-            {
-                error = ex;
-            }
-            LoginUser.Me.RecordErrorLog(error, "测试");
             string logged = "SYS_ERROR_LOG WHERE ERROR_MESSAGE = '" + message + "' AND USER_ID = 'Admin' AND ERROR_OBJ_TYPE = '测试'";
-            for (int i = 0; i < 100 && Count(logged) == 0; i++)
+            string second = "SYS_ERROR_LOG WHERE ERROR_MESSAGE = '" + message + "乙'";
+            for (int i = 0; i < 100 && (Count(logged) == 0 || Count(second) == 0); i++)
             {
                 Thread.Sleep(100);
             }
             Assert.Equal(1, Count(logged));
+            Assert.Equal(1, Count(second));
 
             SystemManagerDataSet ds2 = Open();
             decimal pk = Convert.ToDecimal(Db.Scalar("SELECT LOG_PK FROM " + logged));

@@ -328,14 +328,17 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 			set{m_strUserDepartment=value;}
 		}
 
-		private void CreateErrorLog()
+		private void CreateErrorLog(Exception e,string SourceType)
 		{
 			Thread.Sleep(500);
-			this.UserDataSet.AddSYS_ERROR_LOGRow(UserID,UserName,NetworkInfo.Me.LocalHost.HostIP,
-			m_Exception.Source,m_strErrorType,m_Exception.Message,
-			m_Exception.TargetSite==null ? string.Empty : m_Exception.TargetSite.ToString(),
-			m_Exception.StackTrace,
-			ImageCommon.Me.CatureScreen().ShowErrorIfError().ReturnValue).ShowErrorIfError();
+			lock(this)
+			{
+				this.UserDataSet.AddSYS_ERROR_LOGRow(UserID,UserName,NetworkInfo.Me.LocalHost.HostIP,
+				e.Source,SourceType,e.Message,
+				e.TargetSite==null ? string.Empty : e.TargetSite.ToString(),
+				e.StackTrace,
+				ImageCommon.Me.CatureScreen().ShowErrorIfError().ReturnValue).ShowErrorIfError();
+			}
 		}
 		public void RecordLogin()
 		{
@@ -358,7 +361,7 @@ namespace Gardalio.VELNOLIA.BL.SystemManager
 				return;
 			m_strErrorType=SourceType;
 			m_Exception=e;
-			m_ThreadCapture=new Thread(new ThreadStart(CreateErrorLog)); 
+			m_ThreadCapture=new Thread(delegate(){CreateErrorLog(e,SourceType);}); 
 			m_ThreadCapture.Start();
 		}
 	}
